@@ -1,0 +1,59 @@
+using System.Runtime.InteropServices;
+
+namespace sellerex
+{
+	[ComImport]
+	[Guid("243E4162-23E3-421E-A841-66FC6C9F61E5")]
+	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+	public interface ISapMapTarget
+	{
+		[DispId(32024)]
+		void SetFocus();
+
+		[DispId(32039)]
+		bool Visualize(bool On, [MarshalAs(UnmanagedType.Struct)][Optional] object InnerObject);
+
+		[DispId(31194)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiCollection DumpState([MarshalAs(UnmanagedType.BStr)] [In] string InnerObject);
+
+		[DispId(32068)]
+		void ShowContextMenu();
+
+		[DispId(32029)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiComponent FindById([MarshalAs(UnmanagedType.BStr)] [In] string Id, [MarshalAs(UnmanagedType.Struct)][Optional] [In] object Raise);
+
+		[DispId(32026)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiComponent FindByName([MarshalAs(UnmanagedType.BStr)] [In] string Name, [MarshalAs(UnmanagedType.BStr)] [In] string Type);
+
+		[DispId(32034)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiComponent FindByNameEx([MarshalAs(UnmanagedType.BStr)] [In] string Name, [In] int Type);
+
+		[DispId(32035)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiComponentCollection FindAllByName([MarshalAs(UnmanagedType.BStr)] [In] string Name, [MarshalAs(UnmanagedType.BStr)] [In] string Type);
+
+		[DispId(32036)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] [In] string Name, [In] int Type);
+
+		[DispId(34100)]
+		void SelectContextMenuItem([MarshalAs(UnmanagedType.BStr)] [In] string FunctionCode);
+
+		[DispId(34101)]
+		void SelectContextMenuItemByText([MarshalAs(UnmanagedType.BStr)] [In] string Text);
+
+		[DispId(34102)]
+		void SelectContextMenuItemByPosition([MarshalAs(UnmanagedType.BStr)] [In] string PositionDesc);
+	}
+
+	[ComImport]
+	[Guid("243E4162-23E3-421E-A841-66FC6C9F61E5")]
+	[CoClass(typeof(GuiMapClass))]
+	public interface GuiMap : ISapMapTarget
+	{
+	}
+}
