@@ -147,7 +147,7 @@ namespace sellerex.StandIn
 		public int GetRowSize(int Id)
 		{
 			Log("GetRowSize", Id);
-			return rows.TryGetValue(Id, out var size) ? size : throw session.Fail($"Row {Id} of {this.Id} has no size");
+			return SizeOf(rows, "Row", Id);
 		}
 
 		public void SetColSize(int Id, int Size)
@@ -159,7 +159,12 @@ namespace sellerex.StandIn
 		public int GetColSize(int Id)
 		{
 			Log("GetColSize", Id);
-			return cols.TryGetValue(Id, out var size) ? size : throw session.Fail($"Column {Id} of {this.Id} has no size");
+			return SizeOf(cols, "Column", Id);
+		}
+
+		int SizeOf(Dictionary<int, int> sizes, string pane, int id)
+		{
+			return sizes.TryGetValue(id, out var size) ? size : throw session.Fail($"{pane} {id} of {Id} has no size");
 		}
 
 		public void SapEvent(string FrameName, string PostData, string Url) => Log("SapEvent", FrameName, PostData, Url);
