@@ -11,6 +11,6 @@ namespace sellerex
 		BMP,
 		JPEG,
 		PNG,
-		GIF = 2
+		GIF = 3
 	}
 }

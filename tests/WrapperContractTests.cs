@@ -72,5 +72,12 @@ namespace sellerex.Tests
 			Assert.NotNull(source);
 			Assert.True(IsDispatch(source));
 		}
+
+		[Fact]
+		public void EveryEnumMemberHasItsOwnValue()
+		{
+			foreach (var e in new[] { typeof(GuiImageType), typeof(GuiMessageBoxOption), typeof(GuiMessageBoxResult), typeof(GuiMessageBoxType) })
+				Assert.Equal(Enum.GetNames(e).Length, Enum.GetValues(e).Cast<int>().Distinct().Count());
+		}
 	}
 }
