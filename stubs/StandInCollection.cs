@@ -2,7 +2,6 @@
 // that the stand-in's Find members and DumpState hand back.
 using System.Collections.Generic;
 using System.Linq;
-using sellerex;
 
 namespace sellerex.StandIn
 {
