@@ -27,7 +27,7 @@ namespace sellerex
 		public virtual extern bool Visualize(bool On, [Optional] [MarshalAs(UnmanagedType.Struct)] object InnerObject);
 
 		/// <summary>
-		/// DispId 31194 is shared by all three wrappers, so they must stay the same if the client
+		/// DispId 31194 is shared by all the control wrappers, so they must stay the same if the client
 		/// changes it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
@@ -72,7 +72,7 @@ namespace sellerex
 		public virtual extern GuiComponentCollection FindAllByNameEx([MarshalAs(UnmanagedType.BStr)] string Name, int Type);
 
 		/// <summary>
-		/// These three share the 34100-34102 range across the classes shown. Changing one id breaks
+		/// These three share the 34100-34102 range in every class that has them. Changing one id breaks
 		/// that menu action for each wrapper that uses it.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

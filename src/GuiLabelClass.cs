@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace sellerex
 {
 	/// <summary>
-	/// Unlike the other two, this class has no FCanCreate flag, so it is meant to be reached
+	/// Unlike the creatable wrappers, this class has no FCanCreate flag, so it is meant to be reached
 	/// through the client, not created directly.
 	/// </summary>
 	[ComImport, Guid("C7DBBABB-A48D-4EBD-9BB4-05A3391A6C3B"), ClassInterface(ClassInterfaceType.None)]
